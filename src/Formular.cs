@@ -99,6 +99,7 @@ namespace MLSRP
             labelWaermeDaemmungAussenWand.BackColor = Berechnungen.Farbe(Berechnungen.WaermeDaemmungAussenWandFarbe);
             labelFeuchteBelastungRaumKritischeBereiche.Text = Berechnungen.FeuchteBelastungRaumKritischeBereiche;
             labelFeuchteBelastungRaumKritischeBereiche.BackColor = Berechnungen.Farbe(Berechnungen.FeuchteBelastungRaumKritischeBereicheFarbe);
+            ((BindingSource)reportViewer1.LocalReport.DataSources[0].Value).DataSource = Berechnungen;
             reportViewer1.RefreshReport();
         }
 

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace MLSRP
+{
+    public class RadioButtonInt : RadioButton
+    {
+        public int Value { get; set; }
+    }
+}
