@@ -1170,7 +1170,7 @@ namespace MLSRP
             // 
             // doubleTextBoxAussenKellerErdTemperatur
             // 
-            this.doubleTextBoxAussenKellerErdTemperatur.AllowNegativeNumbers = false;
+            this.doubleTextBoxAussenKellerErdTemperatur.AllowNegativeNumbers = true;
             this.doubleTextBoxAussenKellerErdTemperatur.Decimal = ((byte)(1));
             this.doubleTextBoxAussenKellerErdTemperatur.Location = new System.Drawing.Point(193, 127);
             this.doubleTextBoxAussenKellerErdTemperatur.MaxLength = 4;

@@ -222,7 +222,7 @@ namespace MLSRP
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
                 binaryFormatter.Serialize(memoryStream, Berechnungen);
                 byte[] daten = memoryStream.ToArray();
-                FileStream fileStream = new FileStream(dateiName, FileMode.Create);
+                using FileStream fileStream = new FileStream(dateiName, FileMode.Create);
                 fileStream.Write(kennung, 0, kennung.Length);
                 DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Compress);
                 deflateStream.Write(daten, 0, daten.Length);
@@ -241,17 +241,17 @@ namespace MLSRP
         {
             try
             {
-                FileStream fileStream = new FileStream(dateiName, FileMode.Open);
+                using FileStream fileStream = new FileStream(dateiName, FileMode.Open);
                 string kennungText = "SCHIMMELDATV100|";
                 byte[] kennung = new byte[kennungText.Length];
                 fileStream.Read(kennung, 0, kennung.Length);
                 System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
                 if (kennungText == asciiEncoding.GetString(kennung))
                 {
-                    byte[] daten = new byte[fileStream.Length * 10];
                     DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Decompress);
-                    int gelesen = deflateStream.Read(daten, 0, daten.Length);
-                    MemoryStream memoryStream = new MemoryStream(daten, 0, gelesen);
+                    MemoryStream memoryStream = new MemoryStream();
+                    deflateStream.CopyTo(memoryStream);
+                    memoryStream.Position = 0;
                     BinaryFormatter binaryFormatter = new BinaryFormatter();
                     binaryFormatter.Binder = new BerechnungBinder();
                     Berechnungen = (Berechnung)binaryFormatter.Deserialize(memoryStream);

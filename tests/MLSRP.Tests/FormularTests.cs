@@ -64,6 +64,10 @@ namespace MLSRP.Tests
                 Assert.Equal(20.6.ToString("F1"), temperatur.Text);
                 feuchte.Text = "";
                 Assert.Equal(0, feuchte.Value);
+
+                DoubleTextBox aussen = finde<DoubleTextBox>(form, "doubleTextBoxAussenKellerErdTemperatur");
+                aussen.Text = "";
+                Assert.True(taste(aussen, '-'));
             }
         }
 
